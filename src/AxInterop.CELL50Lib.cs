@@ -96,4 +96,137 @@ namespace AxCELL50Lib
     ///TopRowChange 事件的事件处理程序。
     ///</summary>
     public delegate void _DCell2000Events_TopRowChangeEventHandler(object sender, _DCell2000Events_TopRowChangeEvent e);
+
+    /// <summary>
+    ///MouseRClick 事件的参数。
+    ///</summary>
+    public class _DCell2000Events_MouseRClickEvent
+    {
+    }
+
+    /// <summary>
+    ///OnAddFloatImage 事件的参数。
+    ///</summary>
+    public class _DCell2000Events_OnAddFloatImageEvent
+    {
+    }
+
+    /// <summary>
+    ///OnBeforePrintOnePage 事件的参数。
+    ///</summary>
+    public class _DCell2000Events_OnBeforePrintOnePageEvent
+    {
+    }
+
+    /// <summary>
+    ///OnChar 事件的参数。
+    ///</summary>
+    public class _DCell2000Events_OnCharEvent
+    {
+    }
+
+    /// <summary>
+    ///OnCopy 事件的参数。
+    ///</summary>
+    public class _DCell2000Events_OnCopyEvent
+    {
+    }
+
+    /// <summary>
+    ///OnCut 事件的参数。
+    ///</summary>
+    public class _DCell2000Events_OnCutEvent
+    {
+    }
+
+    /// <summary>
+    ///OnDelFloatImage 事件的参数。
+    ///</summary>
+    public class _DCell2000Events_OnDelFloatImageEvent
+    {
+    }
+
+    /// <summary>
+    ///OnPaste 事件的参数。
+    ///</summary>
+    public class _DCell2000Events_OnPasteEvent
+    {
+    }
+
+    /// <summary>
+    ///OnSelectFloatImage 事件的参数。
+    ///</summary>
+    public class _DCell2000Events_OnSelectFloatImageEvent
+    {
+    }
+
+    /// <summary>
+    ///PagesetFinish 事件的参数。
+    ///</summary>
+    public class _DCell2000Events_PagesetFinishEvent
+    {
+    }
+
+    /// <summary>
+    ///PrintFromPreview 事件的参数。
+    ///</summary>
+    public class _DCell2000Events_PrintFromPreviewEvent
+    {
+    }
+
+    /// <summary>
+    ///QueryFuncGuide 事件的参数。
+    ///</summary>
+    public class _DCell2000Events_QueryFuncGuideEvent
+    {
+    }
+
+    /// <summary>
+    ///RadioCellChanged 事件的参数。
+    ///</summary>
+    public class _DCell2000Events_RadioCellChangedEvent
+    {
+    }
+
+    /// <summary>
+    ///SelChanged 事件的参数。
+    ///</summary>
+    public class _DCell2000Events_SelChangedEvent
+    {
+    }
+
+    /// <summary>
+    ///SheetChanged 事件的参数。
+    ///</summary>
+    public class _DCell2000Events_SheetChangedEvent
+    {
+    }
+
+    /// <summary>
+    ///SpinCellScrolled 事件的参数。
+    ///</summary>
+    public class _DCell2000Events_SpinCellScrolledEvent
+    {
+    }
+
+    /// <summary>
+    ///StartExtend 事件的参数。
+    ///</summary>
+    public class _DCell2000Events_StartExtendEvent
+    {
+    }
+
+    /// <summary>
+    ///StartPrintDoc 事件的参数。
+    ///</summary>
+    public class _DCell2000Events_StartPrintDocEvent
+    {
+    }
+
+    /// <summary>
+    ///TopRowChange 事件的参数。
+    ///</summary>
+    public class _DCell2000Events_TopRowChangeEvent
+    {
+    }
 }
